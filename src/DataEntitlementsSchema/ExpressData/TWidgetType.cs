@@ -1,0 +1,14 @@
+namespace ExpressData {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.desktop-vendor.example/DesktopServices/ExpressData")]
+    public enum TWidgetType {
+
+        /// <remarks/>
+        Grid,
+
+        /// <remarks/>
+        Chart,
+    }
+}
